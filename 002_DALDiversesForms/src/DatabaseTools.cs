@@ -279,8 +279,8 @@ namespace DAL.Diverses.Forms
             // or a read error gives an empty string, and Substring then throws outside the try
             // block, so the handler ends before any dialog or delete.
             string     Termindatum = GetKonstantenWert("PROGSCHALTER", 10).Substring(6,4) + "-"; // Jahr --> DD.MM.JJJJ
-            Termindatum = Termindatum + GetKonstantenWert("PROGSCHALTER", 10).Substring(0, 2) + "-"; // Tag
-            Termindatum = Termindatum + GetKonstantenWert("PROGSCHALTER", 10).Substring(3, 2) + " 00:00:00.000"; // Mon
+            Termindatum = Termindatum + GetKonstantenWert("PROGSCHALTER", 10).Substring(3, 2) + "-"; // Mon
+            Termindatum = Termindatum + GetKonstantenWert("PROGSCHALTER", 10).Substring(0, 2) + " 00:00:00.000"; // Tag
 
             // The prompt shows the raw stored text, not the converted date used in the delete.
             DialogResult result = MessageBox.Show("Eingetragenes Löschdatum in PROGSCHALTER 10\n\n" + GetKonstantenWert("PROGSCHALTER", 10) + "\n\ndurchführen JA/NEIN", "L ö s c h d a t u m", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
@@ -320,8 +320,8 @@ namespace DAL.Diverses.Forms
             // The same DD.MM.JJJJ precondition applies to PROGSCHALTER 110: a value shorter than
             // ten characters throws here, before the confirmation prompt.
             string Loeschdatum = GetKonstantenWert("PROGSCHALTER", 110).Substring(6, 4) + "-"; // Jahr --> DD.MM.JJJJ
-            Loeschdatum = Loeschdatum + GetKonstantenWert("PROGSCHALTER", 110).Substring(0, 2) + "-"; // Tag
-            Loeschdatum = Loeschdatum + GetKonstantenWert("PROGSCHALTER", 110).Substring(3, 2) + " 00:00:00.000"; // Mon
+            Loeschdatum = Loeschdatum + GetKonstantenWert("PROGSCHALTER", 110).Substring(3, 2) + "-"; // Mon
+            Loeschdatum = Loeschdatum + GetKonstantenWert("PROGSCHALTER", 110).Substring(0, 2) + " 00:00:00.000"; // Tag
 
             DialogResult result = MessageBox.Show("Eingetragenes Löschdatum in PROGSCHALTER 110\n\n" + GetKonstantenWert("PROGSCHALTER", 110) + "\n\ndurchführen JA/NEIN", "L ö s c h d a t u m", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
 
@@ -360,8 +360,8 @@ namespace DAL.Diverses.Forms
             // The same DD.MM.JJJJ precondition applies to PROGSCHALTER 120: a value shorter than
             // ten characters throws here, before the confirmation prompt.
             string Loeschdatum = GetKonstantenWert("PROGSCHALTER", 120).Substring(6, 4) + "-"; // Jahr --> DD.MM.JJJJ
-            Loeschdatum = Loeschdatum + GetKonstantenWert("PROGSCHALTER", 120).Substring(0, 2) + "-"; // Tag
-            Loeschdatum = Loeschdatum + GetKonstantenWert("PROGSCHALTER", 120).Substring(3, 2) + " 00:00:00.000"; // Mon
+            Loeschdatum = Loeschdatum + GetKonstantenWert("PROGSCHALTER", 120).Substring(3, 2) + "-"; // Mon
+            Loeschdatum = Loeschdatum + GetKonstantenWert("PROGSCHALTER", 120).Substring(0, 2) + " 00:00:00.000"; // Tag
 
             DialogResult result = MessageBox.Show("Eingetragenes Löschdatum in PROGSCHALTER 120\n\n" + GetKonstantenWert("PROGSCHALTER", 120) + "\n\ndurchführen JA/NEIN", "L ö s c h d a t u m", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
 
