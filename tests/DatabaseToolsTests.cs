@@ -60,6 +60,19 @@ namespace DAL.Tests {
             Assert.Equal(3, Werte("SELECT ID FROM AKTIVITAETEN").Count);
         }
 
+        [Theory]
+        [InlineData("ButtonAdressAktivitaetenPerTerminLoeschen", 10, "AKTIVITAETEN", "Termin")]
+        [InlineData("ButtonKundeninfoLoeschen", 110, "KUNDENINFO", "Rechnungsdatum")]
+        [InlineData("ButtonLagerbewegungenLoeschen", 120, "LAGERBEWEGUNGEN", "Datum")]
+        public void PerLoeschdatum_KurzesDatumMeldetUndLoeschtNichts(string knopf, int schalter, string tabelle, string spalte) {
+            Stichtag(schalter, "1.3.2024", tabelle, spalte);
+
+            List<string> titel = Druecken(knopf, "Yes");
+
+            Assert.Equal(new[] { "L ö s c h d a t u m" }, titel);
+            Assert.Equal(3, Werte($"SELECT ID FROM {tabelle}").Count);
+        }
+
         [Fact]
         public void TestFuerNeugierige_loeschtAktivitaetenOhneKontaktOhneFrage() {
             Sql("DELETE FROM AKTIVITAETEN");

@@ -275,9 +275,13 @@ namespace DAL.Diverses.Forms
             LabelAnzeigeAktivitaetenTermindatum.Text =
                 GetKonstantenWert("PROGSCHALTER", 10);
 
-            // The constant must hold at least ten characters in the form DD.MM.JJJJ. A missing row
-            // or a read error gives an empty string, and Substring then throws outside the try
-            // block, so the handler ends before any dialog or delete.
+            // The constant must hold at least ten characters in the form DD.MM.JJJJ. A missing row,
+            // a read error or a shorter value ends the handler with a notice, before any delete.
+            if (LabelAnzeigeAktivitaetenTermindatum.Text.Length < 10)
+            {
+                MessageBox.Show("Kein Löschdatum (DD.MM.JJJJ) in PROGSCHALTER 10 eingetragen", "L ö s c h d a t u m", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             string     Termindatum = GetKonstantenWert("PROGSCHALTER", 10).Substring(6,4) + "-"; // Jahr --> DD.MM.JJJJ
             Termindatum = Termindatum + GetKonstantenWert("PROGSCHALTER", 10).Substring(3, 2) + "-"; // Mon
             Termindatum = Termindatum + GetKonstantenWert("PROGSCHALTER", 10).Substring(0, 2) + " 00:00:00.000"; // Tag
@@ -318,7 +322,12 @@ namespace DAL.Diverses.Forms
                 GetKonstantenWert("PROGSCHALTER", 110);
 
             // The same DD.MM.JJJJ precondition applies to PROGSCHALTER 110: a value shorter than
-            // ten characters throws here, before the confirmation prompt.
+            // ten characters ends the handler here, before the confirmation prompt.
+            if (LabelAnzeigeKundeninfoLoeschdatum.Text.Length < 10)
+            {
+                MessageBox.Show("Kein Löschdatum (DD.MM.JJJJ) in PROGSCHALTER 110 eingetragen", "L ö s c h d a t u m", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             string Loeschdatum = GetKonstantenWert("PROGSCHALTER", 110).Substring(6, 4) + "-"; // Jahr --> DD.MM.JJJJ
             Loeschdatum = Loeschdatum + GetKonstantenWert("PROGSCHALTER", 110).Substring(3, 2) + "-"; // Mon
             Loeschdatum = Loeschdatum + GetKonstantenWert("PROGSCHALTER", 110).Substring(0, 2) + " 00:00:00.000"; // Tag
@@ -358,7 +367,12 @@ namespace DAL.Diverses.Forms
                 GetKonstantenWert("PROGSCHALTER", 120);
 
             // The same DD.MM.JJJJ precondition applies to PROGSCHALTER 120: a value shorter than
-            // ten characters throws here, before the confirmation prompt.
+            // ten characters ends the handler here, before the confirmation prompt.
+            if (LabelAnzeigeLagerbewegungenLoeschdatum.Text.Length < 10)
+            {
+                MessageBox.Show("Kein Löschdatum (DD.MM.JJJJ) in PROGSCHALTER 120 eingetragen", "L ö s c h d a t u m", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             string Loeschdatum = GetKonstantenWert("PROGSCHALTER", 120).Substring(6, 4) + "-"; // Jahr --> DD.MM.JJJJ
             Loeschdatum = Loeschdatum + GetKonstantenWert("PROGSCHALTER", 120).Substring(3, 2) + "-"; // Mon
             Loeschdatum = Loeschdatum + GetKonstantenWert("PROGSCHALTER", 120).Substring(0, 2) + " 00:00:00.000"; // Tag
