@@ -8,6 +8,7 @@ using DBAL.SQL.Client;
 using DAL.Common;
 using DAL.Common.Forms;
 using DAL.Firmendaten;
+using DAL.Konstante;
 using DAL.Stammdaten;
 
 
@@ -33,7 +34,7 @@ namespace DAL.Diverses.Forms
         /// The parameterless constructor passes null company data, so every database button would
         /// fail on the cast or connection until real data is supplied.
         /// </summary>
-        public DatabaseTools() : base((FirmenDaten)null)
+        public DatabaseTools() : base(null)
         {
             InitializeComponent();
         }
@@ -186,7 +187,7 @@ namespace DAL.Diverses.Forms
         }
 
         // 
-        // Föngt Konstantenwert bei entsprechender Kennung und Nummer ab
+        // Fängt Konstantenwert bei entsprechender Kennung und Nummer ab
         // 
         private string GetKonstantenWert(string Kennung, int KonstantenNummer)
         {
@@ -198,7 +199,7 @@ namespace DAL.Diverses.Forms
             string ProgSQL = "SELECT Wert FROM $KONSTANTEN$ WHERE Kennung='#KENNUNG#' AND Nummer=#KONSTNR#";
 
             // Platzhalter ersetzen
-            ProgSQL = ProgSQL.Replace("#KENNUNG#", Kennung.ToString().Replace("'", "''"));
+            ProgSQL = ProgSQL.Replace("#KENNUNG#", Kennung.Replace("'", "''"));
             ProgSQL = ProgSQL.Replace("#KONSTNR#", KonstantenNummer.ToString());
 
             // Daten abfragen
@@ -248,10 +249,6 @@ namespace DAL.Diverses.Forms
             // Daten abfragen
             try
             {
-                SqlCommand cmd = new SqlCommand();
-                cmd.CommandText = ((FirmenStammdaten)_FirmenDaten).Tabellennamen.ReplaceTablenames(ProgSQL);
-                cmd.Connection = ((FirmenStammdaten)_FirmenDaten).Database.ServerConnection;
-                cmd.CommandTimeout = 300;
                 ((FirmenStammdaten)_FirmenDaten).Database.ServerConnection.ExecuteSQLQuery(((FirmenStammdaten)_FirmenDaten).Tabellennamen.ReplaceTablenames(ProgSQL));
             }
             catch
@@ -299,10 +296,6 @@ namespace DAL.Diverses.Forms
             // Daten abfragen
             try
             {
-                SqlCommand cmd = new SqlCommand();
-                cmd.CommandText = ((FirmenStammdaten)_FirmenDaten).Tabellennamen.ReplaceTablenames(ProgSQL);
-                cmd.Connection = ((FirmenStammdaten)_FirmenDaten).Database.ServerConnection;
-                cmd.CommandTimeout = 300;
                 ((FirmenStammdaten)_FirmenDaten).Database.ServerConnection.ExecuteSQLQuery(((FirmenStammdaten)_FirmenDaten).Tabellennamen.ReplaceTablenames(ProgSQL));
             }
             catch
@@ -319,7 +312,7 @@ namespace DAL.Diverses.Forms
         private void KundenInfoPerLoeschdatumLoeschen_Click(object sender, EventArgs e)
         {
             LabelAnzeigeKundeninfoLoeschdatum.Text =
-                GetKonstantenWert("PROGSCHALTER", 110);
+                GetKonstantenWert("PROGSCHALTER", (int)ProgrammschalterID.KundeninfoLoeschdatum);
 
             // The same DD.MM.JJJJ precondition applies to PROGSCHALTER 110: a value shorter than
             // ten characters ends the handler here, before the confirmation prompt.
@@ -328,11 +321,11 @@ namespace DAL.Diverses.Forms
                 MessageBox.Show("Kein Löschdatum (DD.MM.JJJJ) in PROGSCHALTER 110 eingetragen", "L ö s c h d a t u m", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            string Loeschdatum = GetKonstantenWert("PROGSCHALTER", 110).Substring(6, 4) + "-"; // Jahr --> DD.MM.JJJJ
-            Loeschdatum = Loeschdatum + GetKonstantenWert("PROGSCHALTER", 110).Substring(3, 2) + "-"; // Mon
-            Loeschdatum = Loeschdatum + GetKonstantenWert("PROGSCHALTER", 110).Substring(0, 2) + " 00:00:00.000"; // Tag
+            string Loeschdatum = GetKonstantenWert("PROGSCHALTER", (int)ProgrammschalterID.KundeninfoLoeschdatum).Substring(6, 4) + "-"; // Jahr --> DD.MM.JJJJ
+            Loeschdatum = Loeschdatum + GetKonstantenWert("PROGSCHALTER", (int)ProgrammschalterID.KundeninfoLoeschdatum).Substring(3, 2) + "-"; // Mon
+            Loeschdatum = Loeschdatum + GetKonstantenWert("PROGSCHALTER", (int)ProgrammschalterID.KundeninfoLoeschdatum).Substring(0, 2) + " 00:00:00.000"; // Tag
 
-            DialogResult result = MessageBox.Show("Eingetragenes Löschdatum in PROGSCHALTER 110\n\n" + GetKonstantenWert("PROGSCHALTER", 110) + "\n\ndurchführen JA/NEIN", "L ö s c h d a t u m", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+            DialogResult result = MessageBox.Show("Eingetragenes Löschdatum in PROGSCHALTER 110\n\n" + GetKonstantenWert("PROGSCHALTER", (int)ProgrammschalterID.KundeninfoLoeschdatum) + "\n\ndurchführen JA/NEIN", "L ö s c h d a t u m", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
 
             if (result != DialogResult.Yes)
                 return;
@@ -344,10 +337,6 @@ namespace DAL.Diverses.Forms
             // Daten abfragen
             try
             {
-                SqlCommand cmd = new SqlCommand();
-                cmd.CommandText = ((FirmenStammdaten)_FirmenDaten).Tabellennamen.ReplaceTablenames(ProgSQL);
-                cmd.Connection = ((FirmenStammdaten)_FirmenDaten).Database.ServerConnection;
-                cmd.CommandTimeout = 300;
                 ((FirmenStammdaten)_FirmenDaten).Database.ServerConnection.ExecuteSQLQuery(((FirmenStammdaten)_FirmenDaten).Tabellennamen.ReplaceTablenames(ProgSQL));
             }
             catch
@@ -388,10 +377,6 @@ namespace DAL.Diverses.Forms
             // Daten abfragen
             try
             {
-                SqlCommand cmd = new SqlCommand();
-                cmd.CommandText = ((FirmenStammdaten)_FirmenDaten).Tabellennamen.ReplaceTablenames(ProgSQL);
-                cmd.Connection = ((FirmenStammdaten)_FirmenDaten).Database.ServerConnection;
-                cmd.CommandTimeout = 300;
                 ((FirmenStammdaten)_FirmenDaten).Database.ServerConnection.ExecuteSQLQuery(((FirmenStammdaten)_FirmenDaten).Tabellennamen.ReplaceTablenames(ProgSQL));
             }
             catch
@@ -414,10 +399,6 @@ namespace DAL.Diverses.Forms
             // Daten ändern
             try
             {
-                SqlCommand cmd = new SqlCommand();
-                cmd.CommandText = ((FirmenStammdaten)_FirmenDaten).Tabellennamen.ReplaceTablenames(ProgSQL);
-                cmd.Connection = ((FirmenStammdaten)_FirmenDaten).Database.ServerConnection;
-                cmd.CommandTimeout = 300;
                 ((FirmenStammdaten)_FirmenDaten).Database.ServerConnection.ExecuteSQLQuery(((FirmenStammdaten)_FirmenDaten).Tabellennamen.ReplaceTablenames(ProgSQL));
             }
             catch
