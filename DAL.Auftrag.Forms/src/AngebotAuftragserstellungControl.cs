@@ -19,7 +19,7 @@ namespace DAL.Auftrag.Forms {
         /// Passes null, so _FirmenDaten stays unset; this suits only the designer.
         /// </summary>
         public AngebotAuftragserstellungControl()
-            : base((FirmenDaten)null) {
+            : base(null) {
             InitializeComponent();
         }
 
@@ -40,10 +40,7 @@ namespace DAL.Auftrag.Forms {
             if (base.DesignMode)
                 return;
 
-            KontaktItemView oNoAdr = KontaktItemView.KeineAdresse;
-
-            KopfzeileViewList kzLst = this._FirmenDaten.AngebotViewList(oNoAdr, false);
-            this.Kopfzeilen = kzLst;
+            this.Kopfzeilen = this._FirmenDaten.AngebotViewList(KontaktItemView.KeineAdresse, false);
 
             // The base call runs last so it sees the quote headers just assigned to Kopfzeilen.
             base.InitViewLists();
@@ -61,12 +58,12 @@ namespace DAL.Auftrag.Forms {
         /// Eine Steuerung für die jeweilige Kopfzeile ermitteln - müsste in den jeweiligen 
         /// UserControl-Dialogen vorhanden sein für Auftragsbearbeitung bzw. Angebotsbearbeitung.
         /// </summary>
-        protected override DAL.Auftrag.Forms.Kopfzeile GetKopfzeile(KopfzeileItemView kziv) {
+        protected override Kopfzeile GetKopfzeile(KopfzeileItemView kziv) {
 
             // The cast to FirmenStammdaten throws InvalidCastException if _FirmenDaten is any
             // other FirmenDaten type, and a null _FirmenDaten fails on the Konstanten access.
             AngebotKopfzeile ank = new AngebotKopfzeile((FirmenStammdaten)this._FirmenDaten, false);
-            ((DAL.Auftrag.Forms.Kopfzeile)ank).Refresh(kziv, ((FirmenStammdaten)this._FirmenDaten).Konstanten);
+            ank.Refresh(kziv, ((FirmenStammdaten)this._FirmenDaten).Konstanten);
             return ank;
         }
 

@@ -2,7 +2,7 @@ using DAL.Common.Forms;
 
 namespace DAL.Textbaustein.Forms {
     /// <summary>
-    /// Diese Klasse stellt den Standarddialog zur Auswahl TextbausteintViews zur Verfügung.
+    /// Diese Klasse stellt den Standarddialog zur Auswahl von TextbausteinViews zur Verfügung.
     /// </summary>
     public class TextbausteinSelectDialog : DALItemViewSelectDialog { 
         /// <summary>
